@@ -7,6 +7,48 @@ namespace RenriVan
 	using System.ComponentModel;
 	using System;
 
+	public partial class clsJALRIVIADataClassesDataContext : System.Data.Linq.DataContext
+	{
+		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
+		
+		public clsJALRIVIADataClassesDataContext(System.Data.IDbConnection connection) : 
+				base(connection, mappingSource)
+		{
+		}
+		
+		public System.Data.Linq.Table<TblLog> TblLogs
+		{
+			get
+			{
+				return this.GetTable<TblLog>();
+			}
+		}
+		
+		public System.Data.Linq.Table<TblLogUnion> TblLogUnions
+		{
+			get
+			{
+				return this.GetTable<TblLogUnion>();
+			}
+		}
+		
+		public System.Data.Linq.Table<TblPicture> TblPictures
+		{
+			get
+			{
+				return this.GetTable<TblPicture>();
+			}
+		}
+		
+		public System.Data.Linq.Table<TblReturns> TblReturns
+		{
+			get
+			{
+				return this.GetTable<TblReturns>();
+			}
+		}
+	}
+	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="tblLogUnion")]
 	public partial class TblLogUnion : INotifyPropertyChanging, INotifyPropertyChanged
 	{
