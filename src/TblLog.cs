@@ -1,3 +1,4 @@
+#pragma warning disable 1591
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,3 +1,4 @@
+#pragma warning disable 1591
 namespace RenriVan
 {
 	using System.Data.Linq;
